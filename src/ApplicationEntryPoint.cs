@@ -6,7 +6,6 @@ using System.Diagnostics;
 
 using ObleTia.WelnoRex.UI;
 using ObleTia.WelnoRex.Command;
-using ObleTia.WelnoRex.Format;
 using ObleTia.WelnoRex.Geometry;
 
 namespace ObleTia.WelnoRex
