@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using ObleTia.WelnoRex;
+using StandInHost;
+
+namespace ObleTia.WelnoRex.Tests
+{
+    /// <summary>
+    /// An add-in that records which of its hooks the host reached.
+    /// </summary>
+    internal class AddIn : ApplicationEntryPoint
+    {
+        public readonly List<string> Hooks = new List<string>();
+
+        protected override void InitializeDataBindings() => Hooks.Add("InitializeDataBindings");
+        protected override void FinishInitialization() => Hooks.Add("FinishInitialization");
+        protected override void OnShutdown() => Hooks.Add("OnShutdown");
+
+        /// <summary>
+        /// Links the add-in to the host as the host does: RemoteObject, then Initialize.
+        /// </summary>
+        public static AddIn LinkedTo(StandInApplication host)
+        {
+            AddIn addIn = new AddIn();
+            addIn.RemoteObject = host;
+            ((IEntryPoint)addIn).Initialize(null);
+            return addIn;
+        }
+    }
+}
