@@ -7,7 +7,7 @@ namespace ObleTia.WelnoRex.Tests
     /// <summary>
     /// An add-in that records which of its hooks the host reached.
     /// </summary>
-    internal class AddIn : ApplicationEntryPoint
+    public class AddIn : ApplicationEntryPoint
     {
         public readonly List<string> Hooks = new List<string>();
 
@@ -24,6 +24,22 @@ namespace ObleTia.WelnoRex.Tests
             addIn.RemoteObject = host;
             ((IEntryPoint)addIn).Initialize(null);
             return addIn;
+        }
+    }
+
+    /// <summary>
+    /// Tests that start from a host with one open document and an add-in linked to it.
+    /// </summary>
+    public abstract class LinkedTests
+    {
+        protected readonly StandInApplication host = new StandInApplication();
+        protected readonly AddIn addIn;
+        protected readonly StandInDocument doc;
+
+        protected LinkedTests()
+        {
+            addIn = AddIn.LinkedTo(host);
+            doc = host.AddDocument("plan");
         }
     }
 }

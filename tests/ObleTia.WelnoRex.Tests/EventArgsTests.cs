@@ -4,18 +4,8 @@ using Xunit;
 
 namespace ObleTia.WelnoRex.Tests
 {
-    public class EventArgsTests
+    public class EventArgsTests : LinkedTests
     {
-        private readonly StandInApplication host = new StandInApplication();
-        private readonly AddIn addIn;
-        private readonly StandInDocument doc;
-
-        public EventArgsTests()
-        {
-            addIn = AddIn.LinkedTo(host);
-            doc = host.AddDocument("plan");
-        }
-
         [Fact]
         public void ArgsLookTheObjectUpWhenRead()
         {

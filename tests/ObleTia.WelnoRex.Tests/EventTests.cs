@@ -3,23 +3,12 @@ using System.Collections.Generic;
 using System.Reflection;
 using ObleTia.WelnoRex;
 using ObleTia.WelnoRex.Command;
-using StandInHost;
 using Xunit;
 
 namespace ObleTia.WelnoRex.Tests
 {
-    public class EventTests
+    public class EventTests : LinkedTests
     {
-        private readonly StandInApplication host = new StandInApplication();
-        private readonly AddIn addIn;
-        private readonly StandInDocument doc;
-
-        public EventTests()
-        {
-            addIn = AddIn.LinkedTo(host);
-            doc = host.AddDocument("plan");
-        }
-
         [Fact]
         public void LayerTableAndDocumentRaiseTheirEvents()
         {

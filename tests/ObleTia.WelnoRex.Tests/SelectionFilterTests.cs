@@ -1,21 +1,16 @@
 using System;
 using System.Collections.Generic;
 using ObleTia.WelnoRex;
-using StandInHost;
 using Xunit;
 
 namespace ObleTia.WelnoRex.Tests
 {
-    public class SelectionFilterTests
+    public class SelectionFilterTests : LinkedTests
     {
-        private readonly StandInDocument doc;
         private readonly LayerFilterDictionary filters;
 
         public SelectionFilterTests()
         {
-            StandInApplication host = new StandInApplication();
-            AddIn addIn = AddIn.LinkedTo(host);
-            doc = host.AddDocument("plan");
             filters = addIn.ActiveDocument.SelectionFilter.LayerFilters;
         }
 
