@@ -2,7 +2,6 @@
 // and whose host actions raise the document's events and the application's.
 using System;
 using ObleTia.WelnoRex;
-using ObleTia.WelnoRex.Geometry;
 
 namespace StandInHost
 {

@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using ObleTia.WelnoRex;
-using ObleTia.WelnoRex.Geometry;
 
 namespace StandInHost
 {
