@@ -75,7 +75,7 @@ namespace StandInHost
             documents.Items.Add(doc);
             activeDocument = doc;
             OnNewDocument(new DocumentEventArgs(doc));
-            OnDocumentActivated(new DocumentEventArgs(doc));
+            Activate(doc);
             return doc;
         }
 

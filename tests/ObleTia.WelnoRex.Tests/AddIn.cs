@@ -18,12 +18,11 @@ namespace ObleTia.WelnoRex.Tests
         /// <summary>
         /// Links the add-in to the host as the host does: RemoteObject, then Initialize.
         /// </summary>
-        public static AddIn LinkedTo(StandInApplication host)
+        public AddIn Link(StandInApplication host)
         {
-            AddIn addIn = new AddIn();
-            addIn.RemoteObject = host;
-            ((IEntryPoint)addIn).Initialize(null);
-            return addIn;
+            RemoteObject = host;
+            ((IEntryPoint)this).Initialize(null);
+            return this;
         }
     }
 
@@ -38,7 +37,7 @@ namespace ObleTia.WelnoRex.Tests
 
         protected LinkedTests()
         {
-            addIn = AddIn.LinkedTo(host);
+            addIn = new AddIn().Link(host);
             doc = host.AddDocument("plan");
         }
     }

@@ -36,7 +36,7 @@ namespace ObleTia.WelnoRex.Tests
         [Fact]
         public void EntryPointReachesTheHost()
         {
-            AddIn addIn = AddIn.LinkedTo(host);
+            AddIn addIn = new AddIn().Link(host);
             StandInDocument doc = host.AddDocument("plan");
             Assert.Same(doc, addIn.ActiveDocument);
 
@@ -55,8 +55,7 @@ namespace ObleTia.WelnoRex.Tests
             AddIn addIn = new AddIn();
             addIn.NewDocument += Heard;
             addIn.NewDocument -= Heard;
-            addIn.RemoteObject = host;
-            ((IEntryPoint)addIn).Initialize(null);
+            addIn.Link(host);
             host.AddDocument("plan");
             Assert.Equal(0, heard);
         }
@@ -67,8 +66,7 @@ namespace ObleTia.WelnoRex.Tests
             AddIn addIn = new AddIn();
             addIn.NewDocument -= Heard;
             addIn.NewDocument += Heard;
-            addIn.RemoteObject = host;
-            ((IEntryPoint)addIn).Initialize(null);
+            addIn.Link(host);
             host.AddDocument("plan");
             Assert.Equal(1, heard);
         }
@@ -78,8 +76,7 @@ namespace ObleTia.WelnoRex.Tests
         {
             AddIn addIn = new AddIn();
             addIn.NewDocument += Heard;
-            addIn.RemoteObject = host;
-            ((IEntryPoint)addIn).Initialize(null);
+            addIn.Link(host);
             ((IEntryPoint)addIn).Initialize(null);
             host.AddDocument("plan");
             Assert.Equal(1, heard);
