@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace ObleTia.WelnoRex;
 /// <summary>
 /// Filter table keyed by layer with an on/off flag. Only the two indexers, Count, ClearFilters and
-/// the generic enumerator work; every other IDictionary and ICollection member is hidden behind an
+/// the enumerators work; every other IDictionary and ICollection member is hidden behind an
 /// explicit implementation that throws NotSupportedException.
 /// </summary>
 public abstract class LayerFilterDictionary : IDictionary<Layer, bool>, ICollection<KeyValuePair<Layer, bool>>, IEnumerable<KeyValuePair<Layer, bool>>, IEnumerable
@@ -103,12 +103,12 @@ public abstract class LayerFilterDictionary : IDictionary<Layer, bool>, ICollect
 
     System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
     {
-        return ((IDictionary)this).GetEnumerator();
+        return ((IEnumerable<KeyValuePair<Layer, bool>>)this).GetEnumerator();
     }
 }
 /// <summary>
 /// Filter table keyed by sheet with an on/off flag. It follows the same contract as the layer
-/// table: only the indexers, Count, ClearFilters and generic enumeration are supported.
+/// table: only the indexers, Count, ClearFilters and enumeration are supported.
 /// </summary>
 public abstract class DrawingFilterDictionary : IDictionary<Drawing, bool>, ICollection<KeyValuePair<Drawing, bool>>, IEnumerable<KeyValuePair<Drawing, bool>>, IEnumerable
 {
@@ -188,7 +188,7 @@ public abstract class DrawingFilterDictionary : IDictionary<Drawing, bool>, ICol
 
     System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
     {
-        return ((IDictionary)this).GetEnumerator();
+        return ((IEnumerable<KeyValuePair<Drawing, bool>>)this).GetEnumerator();
     }
 }
 /// <summary>
@@ -269,7 +269,7 @@ public abstract class ColorFilterDictionary : IDictionary<ColorItem, bool>, ICol
 
     System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
     {
-        return ((IDictionary)this).GetEnumerator();
+        return ((IEnumerable<KeyValuePair<ColorItem, bool>>)this).GetEnumerator();
     }
 }
 /// <summary>
@@ -351,7 +351,7 @@ public abstract class LinetypeFilterDictionary : IDictionary<LinetypeItem, bool>
 
     System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
     {
-        return ((IDictionary)this).GetEnumerator();
+        return ((IEnumerable<KeyValuePair<LinetypeItem, bool>>)this).GetEnumerator();
     }
 }
 /// <summary>
@@ -433,6 +433,6 @@ public abstract class LinewidthFilterDictionary : IDictionary<LinewidthItem, boo
 
     System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
     {
-        return ((IDictionary)this).GetEnumerator();
+        return ((IEnumerable<KeyValuePair<LinewidthItem, bool>>)this).GetEnumerator();
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using ObleTia.WelnoRex;
 using Xunit;
@@ -36,6 +37,11 @@ namespace ObleTia.WelnoRex.Tests
                 new KeyValuePair<Layer, bool>(doors, false),
                 new KeyValuePair<Layer, bool>(roof, true),
             }, Entries());
+
+            List<object> untyped = new List<object>();
+            foreach (object entry in (IEnumerable)filters)
+                untyped.Add(entry);
+            Assert.Equal(Entries().ConvertAll(entry => (object)entry), untyped);
 
             filters.ClearFilters();
             Assert.All(Entries(), entry => Assert.False(entry.Value));
